@@ -912,7 +912,7 @@ namespace Super_Duper_Notepad
                 var ofd = new OpenFileDialog();
                 ofd.Title = "Open Note";
                 ofd.Filter = "Rich Text Files (*.rtf)|*.rtf";
-                if ((ofd.ShowDialog() == DialogResult.OK))
+                if ((ofd.ShowDialog() == DialogResult.OK) && System.IO.File.ReadAllText(ofd.FileName).StartsWith(@"{\rtf"))
                     RichTextBox1.LoadFile(ofd.FileName);
             }
             catch (Exception)
