@@ -912,11 +912,15 @@ namespace Super_Duper_Notepad
                 var ofd = new OpenFileDialog();
                 ofd.Title = "Open Note";
                 ofd.Filter = "Rich Text Files (*.rtf)|*.rtf";
-                if ((ofd.ShowDialog() == DialogResult.OK) && System.IO.File.ReadAllText(ofd.FileName).StartsWith(@"{\rtf"))
-                    RichTextBox1.LoadFile(ofd.FileName);
+                if ((ofd.ShowDialog() == DialogResult.OK))
+                    if (System.IO.File.ReadAllText(ofd.FileName).StartsWith(@"{\rtf"))
+                        RichTextBox1.LoadFile(ofd.FileName);
+                    else
+                        MessageBox.Show("File format is not valid.", "Open Note");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Open Note");
             }
         }
 
@@ -930,8 +934,9 @@ namespace Super_Duper_Notepad
                 if ((sfd.ShowDialog() == DialogResult.OK))
                     RichTextBox1.SaveFile(sfd.FileName, RichTextBoxStreamType.RichText);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Save Note");
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -9,7 +10,7 @@ using Super_Duper_Notepad.My;
 using Xunit;
 
 // Each job of the main window, through the default Form1 that the start runs and its menu items.
-// The dialogs are the real ones: a timer answers the modal dialog that the click opens.
+// The dialogs are the real ones: a timer answers, in turn, each modal dialog that the click opens.
 public class JobsTests : IDisposable
 {
     public void Dispose() => MyProject.Forms.Form1.Close();
@@ -21,16 +22,19 @@ public class JobsTests : IDisposable
         return form;
     }
 
-    private static void ClickAndAnswer(ToolStripMenuItem item, Action<Form> answer)
+    private static void ClickAndAnswer(ToolStripMenuItem item, params Action<Form>[] answers)
     {
+        var answered = new List<Form>();
         using var timer = new Timer { Interval = 100 };
         timer.Tick += (s, e) =>
         {
-            var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+            var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
             if (dialog == null)
                 return;
-            timer.Stop();
-            answer(dialog);
+            answered.Add(dialog);
+            if (answered.Count == answers.Length)
+                timer.Stop();
+            answers[answered.Count - 1](dialog);
         };
         timer.Start();
         item.PerformClick();
@@ -66,7 +70,7 @@ public class JobsTests : IDisposable
     }
 
     [Fact]
-    public void SaveWritesRtfThatOpensAgain()
+    public void SaveWritesRtfThatOpensAgainAndTellsWhenItCannot()
     {
         var form = Note();
         var path = NewPath();
@@ -77,6 +81,14 @@ public class JobsTests : IDisposable
         form.NewToolStripMenuItem.PerformClick();
         ClickAndAnswer(form.OpenToolStripMenuItem, Choose(path, "Open"));
         Assert.Equal("saved note", form.RichTextBox1.Text.TrimEnd());
+
+        var caption = "";
+        ClickAndAnswer(form.SaveToolStripMenuItem, Choose("/proc/note.rtf", "Save"), box =>
+        {
+            caption = box.Text;
+            Press(box, "OK");
+        });
+        Assert.Equal("Save Note", caption);
     }
 
     [Fact]
@@ -96,7 +108,7 @@ public class JobsTests : IDisposable
         var path = NewPath();
         File.WriteAllText(path, "plain text, not RTF");
         form.RichTextBox1.Text = "kept note";
-        ClickAndAnswer(form.OpenToolStripMenuItem, Choose(path, "Open"));
+        ClickAndAnswer(form.OpenToolStripMenuItem, Choose(path, "Open"), box => Press(box, "OK"));
         Assert.Equal("kept note", form.RichTextBox1.Text);
 
         ClickAndAnswer(form.OpenToolStripMenuItem, dialog => Press(dialog, "Cancel"));
