@@ -53,17 +53,17 @@ namespace Super_Duper_Notepad
             ToolStripSeparator5 = new ToolStripSeparator();
             AboutToolStripMenuItem = new ToolStripMenuItem();
             EditToolStripMenuItem = new ToolStripMenuItem();
-            NewToolStripMenuItem1 = new ToolStripMenuItem();
+            UndoToolStripMenuItem = new ToolStripMenuItem();
             RedoToolStripMenuItem = new ToolStripMenuItem();
             ToolStripSeparator1 = new ToolStripSeparator();
             CutToolStripMenuItem = new ToolStripMenuItem();
             CopyToolStripMenuItem = new ToolStripMenuItem();
-            PastToolStripMenuItem = new ToolStripMenuItem();
+            PasteToolStripMenuItem = new ToolStripMenuItem();
             ToolStripSeparator2 = new ToolStripSeparator();
             ClearToolStripMenuItem = new ToolStripMenuItem();
             SelectAllToolStripMenuItem = new ToolStripMenuItem();
             FormatToolStripMenuItem = new ToolStripMenuItem();
-            FoToolStripMenuItem = new ToolStripMenuItem();
+            FontToolStripMenuItem = new ToolStripMenuItem();
             ToolStripSeparator3 = new ToolStripSeparator();
             ColorToolStripMenuItem = new ToolStripMenuItem();
             HelpToolStripMenuItem = new ToolStripMenuItem();
@@ -131,18 +131,18 @@ namespace Super_Duper_Notepad
             // 
             // EditToolStripMenuItem
             // 
-            EditToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { NewToolStripMenuItem1, RedoToolStripMenuItem, ToolStripSeparator1, CutToolStripMenuItem, CopyToolStripMenuItem, PastToolStripMenuItem, ToolStripSeparator2, ClearToolStripMenuItem, SelectAllToolStripMenuItem });
+            EditToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { UndoToolStripMenuItem, RedoToolStripMenuItem, ToolStripSeparator1, CutToolStripMenuItem, CopyToolStripMenuItem, PasteToolStripMenuItem, ToolStripSeparator2, ClearToolStripMenuItem, SelectAllToolStripMenuItem });
             EditToolStripMenuItem.Font = new Font("Segoe Print", 11.25f, FontStyle.Bold);
             EditToolStripMenuItem.ForeColor = SystemColors.ActiveCaptionText;
             EditToolStripMenuItem.Name = "EditToolStripMenuItem";
             EditToolStripMenuItem.Size = new Size(55, 32);
             EditToolStripMenuItem.Text = "Edit";
             // 
-            // NewToolStripMenuItem1
+            // UndoToolStripMenuItem
             // 
-            NewToolStripMenuItem1.Name = "NewToolStripMenuItem1";
-            NewToolStripMenuItem1.Size = new Size(155, 30);
-            NewToolStripMenuItem1.Text = "Undo";
+            UndoToolStripMenuItem.Name = "UndoToolStripMenuItem";
+            UndoToolStripMenuItem.Size = new Size(155, 30);
+            UndoToolStripMenuItem.Text = "Undo";
             // 
             // RedoToolStripMenuItem
             // 
@@ -167,11 +167,11 @@ namespace Super_Duper_Notepad
             CopyToolStripMenuItem.Size = new Size(155, 30);
             CopyToolStripMenuItem.Text = "Copy";
             // 
-            // PastToolStripMenuItem
+            // PasteToolStripMenuItem
             // 
-            PastToolStripMenuItem.Name = "PastToolStripMenuItem";
-            PastToolStripMenuItem.Size = new Size(155, 30);
-            PastToolStripMenuItem.Text = "Paste";
+            PasteToolStripMenuItem.Name = "PasteToolStripMenuItem";
+            PasteToolStripMenuItem.Size = new Size(155, 30);
+            PasteToolStripMenuItem.Text = "Paste";
             // 
             // ToolStripSeparator2
             // 
@@ -192,7 +192,7 @@ namespace Super_Duper_Notepad
             // 
             // FormatToolStripMenuItem
             // 
-            FormatToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { FoToolStripMenuItem, ToolStripSeparator3, ColorToolStripMenuItem });
+            FormatToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { FontToolStripMenuItem, ToolStripSeparator3, ColorToolStripMenuItem });
             FormatToolStripMenuItem.Font = new Font("Segoe Print", 11.25f, FontStyle.Bold);
             FormatToolStripMenuItem.ForeColor = SystemColors.ActiveCaptionText;
             FormatToolStripMenuItem.ImageTransparentColor = Color.Tan;
@@ -200,11 +200,11 @@ namespace Super_Duper_Notepad
             FormatToolStripMenuItem.Size = new Size(80, 32);
             FormatToolStripMenuItem.Text = "Format";
             // 
-            // FoToolStripMenuItem
+            // FontToolStripMenuItem
             // 
-            FoToolStripMenuItem.Name = "FoToolStripMenuItem";
-            FoToolStripMenuItem.Size = new Size(124, 30);
-            FoToolStripMenuItem.Text = "Font ";
+            FontToolStripMenuItem.Name = "FontToolStripMenuItem";
+            FontToolStripMenuItem.Size = new Size(124, 30);
+            FontToolStripMenuItem.Text = "Font ";
             // 
             // ToolStripSeparator3
             // 
@@ -442,30 +442,30 @@ namespace Super_Duper_Notepad
             }
         }
 
-        private ToolStripMenuItem _NewToolStripMenuItem1;
+        private ToolStripMenuItem _UndoToolStripMenuItem;
 
-        internal virtual ToolStripMenuItem NewToolStripMenuItem1
+        internal virtual ToolStripMenuItem UndoToolStripMenuItem
         {
             [DebuggerNonUserCode()]
             get
             {
-                return _NewToolStripMenuItem1;
+                return _UndoToolStripMenuItem;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler value1 = NewToolStripMenuItem1_Click;
-                if (_NewToolStripMenuItem1 != null)
+                EventHandler value1 = UndoToolStripMenuItem_Click;
+                if (_UndoToolStripMenuItem != null)
                 {
-                    _NewToolStripMenuItem1.Click -= value1;
+                    _UndoToolStripMenuItem.Click -= value1;
                 }
 
-                _NewToolStripMenuItem1 = value;
-                if (_NewToolStripMenuItem1 != null)
+                _UndoToolStripMenuItem = value;
+                if (_UndoToolStripMenuItem != null)
                 {
-                    _NewToolStripMenuItem1.Click += value1;
+                    _UndoToolStripMenuItem.Click += value1;
                 }
             }
         }
@@ -572,30 +572,30 @@ namespace Super_Duper_Notepad
             }
         }
 
-        private ToolStripMenuItem _PastToolStripMenuItem;
+        private ToolStripMenuItem _PasteToolStripMenuItem;
 
-        internal virtual ToolStripMenuItem PastToolStripMenuItem
+        internal virtual ToolStripMenuItem PasteToolStripMenuItem
         {
             [DebuggerNonUserCode()]
             get
             {
-                return _PastToolStripMenuItem;
+                return _PasteToolStripMenuItem;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler value1 = PastToolStripMenuItem_Click;
-                if (_PastToolStripMenuItem != null)
+                EventHandler value1 = PasteToolStripMenuItem_Click;
+                if (_PasteToolStripMenuItem != null)
                 {
-                    _PastToolStripMenuItem.Click -= value1;
+                    _PasteToolStripMenuItem.Click -= value1;
                 }
 
-                _PastToolStripMenuItem = value;
-                if (_PastToolStripMenuItem != null)
+                _PasteToolStripMenuItem = value;
+                if (_PasteToolStripMenuItem != null)
                 {
-                    _PastToolStripMenuItem.Click += value1;
+                    _PasteToolStripMenuItem.Click += value1;
                 }
             }
         }
@@ -702,30 +702,30 @@ namespace Super_Duper_Notepad
             }
         }
 
-        private ToolStripMenuItem _FoToolStripMenuItem;
+        private ToolStripMenuItem _FontToolStripMenuItem;
 
-        internal virtual ToolStripMenuItem FoToolStripMenuItem
+        internal virtual ToolStripMenuItem FontToolStripMenuItem
         {
             [DebuggerNonUserCode()]
             get
             {
-                return _FoToolStripMenuItem;
+                return _FontToolStripMenuItem;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler value1 = FoToolStripMenuItem_Click;
-                if (_FoToolStripMenuItem != null)
+                EventHandler value1 = FontToolStripMenuItem_Click;
+                if (_FontToolStripMenuItem != null)
                 {
-                    _FoToolStripMenuItem.Click -= value1;
+                    _FontToolStripMenuItem.Click -= value1;
                 }
 
-                _FoToolStripMenuItem = value;
-                if (_FoToolStripMenuItem != null)
+                _FontToolStripMenuItem = value;
+                if (_FontToolStripMenuItem != null)
                 {
-                    _FoToolStripMenuItem.Click += value1;
+                    _FontToolStripMenuItem.Click += value1;
                 }
             }
         }
@@ -882,7 +882,7 @@ namespace Super_Duper_Notepad
         {
         }
 
-        private void FoToolStripMenuItem_Click(object sender, EventArgs e)
+        private void FontToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -940,7 +940,7 @@ namespace Super_Duper_Notepad
             }
         }
 
-        private void NewToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void UndoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             RichTextBox1.Undo();
         }
@@ -960,7 +960,7 @@ namespace Super_Duper_Notepad
             RichTextBox1.Copy();
         }
 
-        private void PastToolStripMenuItem_Click(object sender, EventArgs e)
+        private void PasteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             RichTextBox1.Paste();
         }

@@ -121,7 +121,7 @@ public class JobsTests : IDisposable
         var form = Note();
         form.NewToolStripMenuItem.PerformClick();
         form.RichTextBox1.SelectedText = "typed";
-        form.NewToolStripMenuItem1.PerformClick();
+        form.UndoToolStripMenuItem.PerformClick();
         Assert.Equal("", form.RichTextBox1.Text);
         form.RedoToolStripMenuItem.PerformClick();
         Assert.Equal("typed", form.RichTextBox1.Text);
@@ -141,7 +141,7 @@ public class JobsTests : IDisposable
         Assert.Equal("one ", form.RichTextBox1.Text);
         Clipboard.SetText("three ");
         form.RichTextBox1.Select(0, 0);
-        form.PastToolStripMenuItem.PerformClick();
+        form.PasteToolStripMenuItem.PerformClick();
         Assert.Equal("three one ", form.RichTextBox1.Text);
     }
 
@@ -161,7 +161,7 @@ public class JobsTests : IDisposable
     {
         var form = Note();
         var startSize = "";
-        ClickAndAnswer(form.FoToolStripMenuItem, dialog =>
+        ClickAndAnswer(form.FontToolStripMenuItem, dialog =>
         {
             startSize = dialog.Controls.OfType<TextBox>().First().Text;
             dialog.Controls.OfType<ListBox>().First().SelectedItem = "20";
