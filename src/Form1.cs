@@ -888,7 +888,7 @@ namespace Super_Duper_Notepad
             {
                 var oFontDialog = new FontDialog();
                 oFontDialog.Font = RichTextBox1.Font;
-                if ((oFontDialog.ShowDialog() == DialogResult.OK))
+                if (oFontDialog.ShowDialog() == DialogResult.OK)
                     RichTextBox1.Font = oFontDialog.Font;
             }
             catch (Exception)
@@ -912,7 +912,7 @@ namespace Super_Duper_Notepad
                 var ofd = new OpenFileDialog();
                 ofd.Title = "Open Note";
                 ofd.Filter = "Rich Text Files (*.rtf)|*.rtf";
-                if ((ofd.ShowDialog() == DialogResult.OK))
+                if (ofd.ShowDialog() == DialogResult.OK)
                     if (System.IO.File.ReadAllText(ofd.FileName).StartsWith(@"{\rtf"))
                         RichTextBox1.LoadFile(ofd.FileName);
                     else
@@ -931,7 +931,7 @@ namespace Super_Duper_Notepad
                 var sfd = new SaveFileDialog();
                 sfd.Title = "Save Note";
                 sfd.Filter = "Rich Text Files (*.rtf)|*.rtf";
-                if ((sfd.ShowDialog() == DialogResult.OK))
+                if (sfd.ShowDialog() == DialogResult.OK)
                     RichTextBox1.SaveFile(sfd.FileName, RichTextBoxStreamType.RichText);
             }
             catch (Exception ex)
@@ -985,7 +985,7 @@ namespace Super_Duper_Notepad
             {
                 var oColorDialog = new ColorDialog();
                 oColorDialog.Color = RichTextBox1.ForeColor;
-                if ((oColorDialog.ShowDialog() == DialogResult.OK))
+                if (oColorDialog.ShowDialog() == DialogResult.OK)
                     RichTextBox1.ForeColor = oColorDialog.Color;
             }
             catch (Exception)

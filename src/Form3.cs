@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Super_Duper_Notepad;
 
@@ -40,7 +39,7 @@ public class Form3 : global::System.Windows.Forms.Form
         // 
         // Label1
         // 
-        Label1.Font = new global::System.Drawing.Font("Segoe Print", 11.25f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+        Label1.Font = new global::System.Drawing.Font("Segoe Print", 11.25f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
         Label1.Location = new global::System.Drawing.Point(12, 9);
         Label1.Name = "Label1";
         Label1.Size = new global::System.Drawing.Size(410, 90);

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Super_Duper_Notepad;
 
@@ -40,17 +39,14 @@ public class Form6 : global::System.Windows.Forms.Form
     [global::System.Diagnostics.DebuggerNonUserCode()]
     private static void __ENCAddToList(object value)
     {
-        var obj = __ENCList;
-        lock (obj)
+        lock (__ENCList)
         {
-            if (global::System.Linq.Enumerable.Count(__ENCList) == __ENCList.Capacity)
+            if (__ENCList.Count == __ENCList.Capacity)
             {
                 int num = 0;
-                var loopTo = global::System.Linq.Enumerable.Count(__ENCList) - 1;
-                for (var i = 0; i <= loopTo; i++)
+                for (var i = 0; i < __ENCList.Count; i++)
                 {
-                    var weakReference = __ENCList[i];
-                    if (weakReference.IsAlive)
+                    if (__ENCList[i].IsAlive)
                     {
                         if (i != num)
                             __ENCList[num] = __ENCList[i];
@@ -58,11 +54,11 @@ public class Form6 : global::System.Windows.Forms.Form
                     }
                 }
 
-                __ENCList.RemoveRange(num, global::System.Linq.Enumerable.Count(__ENCList) - num);
-                __ENCList.Capacity = global::System.Linq.Enumerable.Count(__ENCList);
+                __ENCList.RemoveRange(num, __ENCList.Count - num);
+                __ENCList.Capacity = __ENCList.Count;
             }
 
-            __ENCList.Add(new global::System.WeakReference(RuntimeHelpers.GetObjectValue(value)));
+            __ENCList.Add(new global::System.WeakReference(value));
         }
     }
     [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -99,7 +95,7 @@ public class Form6 : global::System.Windows.Forms.Form
         // Label1
         // 
         Label1.AutoSize = true;
-        Label1.Font = new global::System.Drawing.Font("Segoe Print", 11.25f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+        Label1.Font = new global::System.Drawing.Font("Segoe Print", 11.25f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
         Label1.Location = new global::System.Drawing.Point(241, 678);
         Label1.Name = "Label1";
         Label1.Size = new global::System.Drawing.Size(103, 26);
@@ -109,7 +105,7 @@ public class Form6 : global::System.Windows.Forms.Form
         // Button2
         // 
         Button2.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
-        Button2.Font = new global::System.Drawing.Font("Constantia", 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+        Button2.Font = new global::System.Drawing.Font("Constantia", 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
         Button2.Location = new global::System.Drawing.Point(12, 660);
         Button2.Name = "Button2";
         Button2.Size = new global::System.Drawing.Size(143, 41);
@@ -121,7 +117,7 @@ public class Form6 : global::System.Windows.Forms.Form
         // Button1
         // 
         Button1.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
-        Button1.Font = new global::System.Drawing.Font("Constantia", 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+        Button1.Font = new global::System.Drawing.Font("Constantia", 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
         Button1.Location = new global::System.Drawing.Point(471, 660);
         Button1.Name = "Button1";
         Button1.Size = new global::System.Drawing.Size(143, 41);

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Super_Duper_Notepad;
 
@@ -51,7 +50,7 @@ public class Form7 : global::System.Windows.Forms.Form
         // Label1
         // 
         Label1.AutoSize = true;
-        Label1.Font = new global::System.Drawing.Font("Segoe Print", 11.25f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+        Label1.Font = new global::System.Drawing.Font("Segoe Print", 11.25f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
         Label1.Location = new global::System.Drawing.Point(241, 678);
         Label1.Name = "Label1";
         Label1.Size = new global::System.Drawing.Size(103, 26);
@@ -61,7 +60,7 @@ public class Form7 : global::System.Windows.Forms.Form
         // Button2
         // 
         Button2.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
-        Button2.Font = new global::System.Drawing.Font("Constantia", 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+        Button2.Font = new global::System.Drawing.Font("Constantia", 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
         Button2.Location = new global::System.Drawing.Point(12, 660);
         Button2.Name = "Button2";
         Button2.Size = new global::System.Drawing.Size(143, 41);
